@@ -1,7 +1,8 @@
 using System;
 using Volo.Abp.MultiTenancy;
 using Xunit;
-using Zalrevia.Infrastructure.Extensions;
+
+namespace Zalrevia.Infrastructure.Extensions;
 
 public class ExtensionsTests
 {
